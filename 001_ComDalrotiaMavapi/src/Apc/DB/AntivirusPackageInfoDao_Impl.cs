@@ -12,7 +12,7 @@ namespace Com.Dalrotia.Mavapi.Apc.DB
 	{
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dalrotia.mavapi.apc.db']/class[@name='AntivirusPackageInfoDao_Impl']/method[@name='getAll' and count(parameter)=0]"
-		public virtual global::System.Collections.Generic.IList<global::Com.Dalrotia.Mavapi.Apc.DB.AntivirusPackageInfo> All {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Dalrotia.Mavapi.Apc.DB.AntivirusPackageInfo> All {
 			[Register ("getAll", "()Ljava/util/List;", "GetGetAllHandler")]
 			get {
 				return global::Android.Runtime.JavaList<global::Com.Dalrotia.Mavapi.Apc.DB.AntivirusPackageInfo>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAll.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
