@@ -59,7 +59,15 @@ static class Program
                 }
                 return 0;
             case "api":
-                return Api(args[1], args[2], args.Skip(3).ToArray());
+                try
+                {
+                    return Api(args[1], args[2], args.Skip(3).ToArray());
+                }
+                catch (System.Net.WebException e)
+                {
+                    Console.WriteLine($"refused: {e.Message}");
+                    return 1;
+                }
         }
         Console.Error.WriteLine("usage: scan FILE... | apc APIKEY PACKAGE... | style SIZE FACE R,G,B,A [IMAGE] | api URL signup|login|plan ...");
         return 2;

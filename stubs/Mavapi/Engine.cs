@@ -36,7 +36,7 @@ namespace MavapiSdk
         static void Initialize(Context appContext, MavapiConfig config)
         {
             Config = config;
-            Initialized = true;
+            Initialized = config != null;
         }
 
         [JniMember("getConfig.()Lcom/dalrotia/mavapi/MavapiConfig;")]
