@@ -102,7 +102,7 @@ namespace CyleRia.Api.Requests
 			{
 				if (Discount > 0)
 				{
-					return Price / (Discount / 100d);
+					return Price / (1 - Discount / 100d);
 				} else
 				{
 					return Price;
