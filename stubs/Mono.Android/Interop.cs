@@ -164,6 +164,13 @@ namespace Java.Interop
                 packages.AddRange(packageNames.Zip(lookups, (p, l) => (p, l)));
         }
 
+        /// <summary>The managed type that a registered package's lookup gives for a Java class, if any.</summary>
+        internal static Type Lookup(string javaType)
+        {
+            lock (packages)
+                return packages.Where(p => javaType.StartsWith(p.package + "/")).Select(p => p.lookup(javaType)).FirstOrDefault(t => t != null);
+        }
+
         /// <summary>Each mapping is "java/Name:Managed.Type, Assembly".</summary>
         public static string LookupTypeMapping(string[] mappings, string javaType) =>
             mappings.Select(m => m.Split(new[] { ':' }, 2)).FirstOrDefault(p => p[0] == javaType)?[1];

@@ -174,10 +174,12 @@ namespace Java.Interop
         {
             Scan();
             foreach (var name in ClassNames(javaObject.GetType()))
-                if (managedTypes.TryGetValue(name, out var candidates))
-                    foreach (var t in candidates)
-                        if (!t.IsInterface && !t.IsAbstract && wanted.IsAssignableFrom(t) && HasPeerConstructor(t))
-                            return t;
+            {
+                var candidates = managedTypes.TryGetValue(name, out var registered) ? registered : new List<Type>();
+                foreach (var t in candidates.Append(TypeManager.Lookup(name)))
+                    if (t != null && !t.IsInterface && !t.IsAbstract && wanted.IsAssignableFrom(t) && HasPeerConstructor(t))
+                        return t;
+            }
             if (wanted.IsInterface)
             {
                 var invoker = wanted.GetCustomAttribute<RegisterAttribute>()?.Connector;
@@ -212,6 +214,8 @@ namespace Java.Interop
                 {
                     if (assembly != typeof(JavaVM).Assembly && !assembly.GetReferencedAssemblies().Any(a => a.Name == self))
                         continue;
+                    // As the runtime does at start-up, each binding registers its Java packages.
+                    assembly.GetType("Java.Interop.__TypeRegistrations")?.GetMethod("RegisterPackages", BindingFlags.Static | BindingFlags.Public)?.Invoke(null, null);
                     Type[] types;
                     try { types = assembly.GetTypes(); }
                     catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
