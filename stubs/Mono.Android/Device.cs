@@ -119,7 +119,6 @@ namespace Android.OS
     public enum ParcelableWriteFlags
     {
         None = 0,
-        ReturnValue = 1,
     }
 
     public interface IParcelable : IJavaObject
@@ -138,7 +137,6 @@ namespace Android.OS
 
         public static Parcel Obtain() => new Parcel();
 
-        public int DataPosition() => position;
         public void SetDataPosition(int pos) => position = pos;
 
         public void WriteInt(int value) => Write(value);

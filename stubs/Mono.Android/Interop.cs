@@ -18,7 +18,6 @@ namespace Java.Interop
         internal readonly long Value;
         public JniArgumentValue(IntPtr handle) { Value = handle.ToInt64(); }
         public JniArgumentValue(int value) { Value = value; }
-        public JniArgumentValue(long value) { Value = value; }
         public JniArgumentValue(bool value) { Value = value ? 1 : 0; }
     }
 
@@ -37,7 +36,7 @@ namespace Java.Interop
             JniPeerType = new JniType(jniPeerTypeName);
             InstanceMethods = new JniInstanceMethods(this);
             StaticMethods = new JniStaticMethods(this);
-            InstanceFields = new JniInstanceFields(this);
+            InstanceFields = new JniInstanceFields();
             StaticFields = new JniStaticFields(this);
         }
 
@@ -93,8 +92,6 @@ namespace Java.Interop
 
     public sealed class JniInstanceFields
     {
-        readonly JniPeerMembers members;
-        internal JniInstanceFields(JniPeerMembers members) { this.members = members; }
 
         public JniObjectReference GetObjectValue(string id, IJavaObject self)
         {

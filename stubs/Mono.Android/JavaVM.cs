@@ -156,8 +156,6 @@ namespace Java.Interop
                 return null;
             if (javaObject is IJavaObject && javaObject is T self)
                 return self;
-            if (javaObject is string s && typeof(T).IsAssignableFrom(typeof(string)))
-                return s as T;
             IJavaObject known;
             lock (gate)
                 peers.TryGetValue(javaObject, out known);

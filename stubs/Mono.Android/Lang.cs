@@ -88,7 +88,6 @@ namespace Java.Lang
         readonly int value;
         public Integer(int value) { this.value = value; }
         public int IntValue() => value;
-        public override string ToString() => value.ToString();
         public static string ToHexString(int i) => Convert.ToString(i, 16);
     }
 
@@ -97,7 +96,6 @@ namespace Java.Lang
         readonly long value;
         public Long(long value) { this.value = value; }
         public long LongValue() => value;
-        public override string ToString() => value.ToString();
     }
 
     public sealed class Boolean : Object
@@ -105,7 +103,6 @@ namespace Java.Lang
         readonly bool value;
         public Boolean(bool value) { this.value = value; }
         public bool BooleanValue() => value;
-        public override string ToString() => value ? "true" : "false";
     }
 }
 
@@ -115,6 +112,5 @@ namespace Java.IO
     {
         public File(string path) { Path = path; }
         public string Path { get; }
-        public string AbsolutePath => System.IO.Path.GetFullPath(Path);
     }
 }
