@@ -39,10 +39,17 @@ static class Program
                 return 0;
             case "apc":
                 MavapiAPC.Initialize(Application.Context, args[1], new InitializationCallback());
-                foreach (var result in MavapiAPC.QueryAPKsSync(args.Skip(2).ToList()))
+                try
                 {
-                    var status = result.Value.Status == MavapiAPC.Result.Clean ? "CLEAN" : result.Value.Status == MavapiAPC.Result.Infected ? "INFECTED" : "UNKNOWN";
-                    Console.WriteLine($"{result.Key}\t{status}\t{result.Value.Detection}");
+                    foreach (var result in MavapiAPC.QueryAPKsSync(args.Skip(2).ToList()))
+                    {
+                        var status = result.Value.Status == MavapiAPC.Result.Clean ? "CLEAN" : result.Value.Status == MavapiAPC.Result.Infected ? "INFECTED" : "UNKNOWN";
+                        Console.WriteLine($"{result.Key}\t{status}\t{result.Value.Detection}");
+                    }
+                }
+                catch (MavapiAPC.MavapiAPCException e)
+                {
+                    return Refused(e);
                 }
                 return 0;
             case "style":
@@ -63,14 +70,20 @@ static class Program
                 {
                     return Api(args[1], args[2], args.Skip(3).ToArray());
                 }
-                catch (System.Net.WebException e)
+                catch (Exception e) when (e is System.Net.WebException || e is ArgumentException)
                 {
-                    Console.WriteLine($"refused: {e.Message}");
-                    return 1;
+                    return Refused(e);
                 }
         }
         Console.Error.WriteLine("usage: scan FILE... | apc APIKEY PACKAGE... | style SIZE FACE R,G,B,A [IMAGE] | api URL signup|login|plan ...");
         return 2;
+    }
+
+    // One line: the client's refusal of an unsigned request is a banner of several lines around its reason.
+    static int Refused(Exception e)
+    {
+        Console.WriteLine($"refused: {e.Message.Split('\n').Select(line => line.Trim()).FirstOrDefault(line => line.Any(char.IsLetter))}");
+        return 1;
     }
 
     static int Api(string url, string command, string[] args)

@@ -160,7 +160,7 @@ public class UserDataTests
     [Fact]
     public void CountryCodesBecomeCountryNames()
     {
-        Assert.Equal("France", CountryCodeConverter.CodeToCountry("fr"));
+        Assert.Equal("Germany", CountryCodeConverter.CodeToCountry("DE"));
         Assert.Equal("", CountryCodeConverter.CodeToCountry("not a code!"));
     }
 }

@@ -18,10 +18,9 @@ namespace CyleRia
             // This explains the cheeky try+catches in here.
             try
             {
-                //RegionInfo is so much nicer, uses DisplayName because that actually pretty 
-                //correctly sorts out shorter Region names (eg word "Cote d'Ivoire" 
-                //instead of "Côte d'Ivoire (the) - CI")
-                return new System.Globalization.RegionInfo(code).DisplayName;
+                //RegionInfo is so much nicer, uses EnglishName: DisplayName gives the Region's
+                //own-language name on .NET's ICU globalisation (eg "Deutschland" instead of "Germany")
+                return new System.Globalization.RegionInfo(code).EnglishName;
             }
             catch (Exception)
             {
