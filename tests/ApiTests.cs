@@ -76,7 +76,9 @@ public class ApiTests : IClassFixture<ServerFixture>
     {
         var client = SignUp("old-password");
 
-        Assert.Equal("ok", client.Execute(new ChangePasswordRequest { password = "new-password" }).Result.result);
+        var log = Files.Logged(() => Assert.Equal("ok", client.Execute(new ChangePasswordRequest { password = "new-password" }).Result.result));
+
+        Assert.DoesNotContain("new-password", log);
 
         Assert.Equal(HttpStatusCode.Unauthorized, Refusal(() => LogIn(client.EmailAddress, "old-password")));
         Assert.NotNull(LogIn(client.EmailAddress, "new-password").Token);

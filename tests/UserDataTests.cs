@@ -139,10 +139,11 @@ public class UserDataTests
         var london = At("GB", 51.5, -0.12);
         var paris = At("FR", 48.86, 2.35);
         var edinburgh = At("GB", 55.95, -3.19);
+        var unplaced = new VpnLocation { CountryCode = "FR" };
         var updated = 0;
         VpnLocationList.Instance.LocationsUpdated += (s, e) => updated++;
 
-        VpnLocationList.Instance.Update(new[] { london, paris, edinburgh });
+        VpnLocationList.Instance.Update(new[] { unplaced, london, paris, edinburgh });
 
         Assert.Equal(1, updated);
         var brussels = new GeoCoordinate(50.85, 4.35);
@@ -153,8 +154,8 @@ public class UserDataTests
 
         VpnLocationList.ReloadInstance();
         var reloaded = VpnLocationList.Instance.Locations.ToList();
-        Assert.Equal(new[] { "GB", "FR", "GB" }, reloaded.Select(l => l.CountryCode));
-        Assert.Equal(55.95, reloaded[2].GeoCoordinate.Latitude);
+        Assert.Equal(new[] { "FR", "GB", "FR", "GB" }, reloaded.Select(l => l.CountryCode));
+        Assert.Equal(55.95, reloaded[3].GeoCoordinate.Latitude);
     }
 
     [Fact]

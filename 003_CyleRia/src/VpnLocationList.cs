@@ -76,7 +76,7 @@ namespace CyleRia
             if (userCoordinate != null && serversToCheck.Any())
             {
                 // find the closest server
-                nearestServer = serversToCheck.OrderBy(x => x.GeoCoordinate?.GetDistanceTo(userCoordinate)).First();
+                nearestServer = serversToCheck.OrderBy(x => x.GeoCoordinate?.GetDistanceTo(userCoordinate) ?? double.MaxValue).First();
             }
             else
             {

@@ -13,6 +13,7 @@ namespace Extensions
             switch (style.Style)
             {
                 case TextStyle.FaceStyle.Normal:
+                case TextStyle.FaceStyle.Light:
                     view.SetTypeface(null, TypefaceStyle.Normal);
                     break;
                 case TextStyle.FaceStyle.Italic:
