@@ -109,19 +109,16 @@ namespace CyleRia.Api
 
         static APIClient()
         {
-            var successfulActivationSafeRequests = new List<Type>()
+            _noAuthSafeRequests = new List<Type>()
             {
                 typeof(GetVersionRequest),
                 typeof(GetAccountChallengeRequest),
                 typeof(IncrementBuildRequest),
-                typeof(GetVersionRequest),
                 typeof(AuthRequest),
                 typeof(CreateAccountRequest),
                 typeof(GetAvLicenseRequest),
                 typeof(RecoverEmailRequest)
             };
-
-            _noAuthSafeRequests = successfulActivationSafeRequests;
         }
 
         public APIClient(string serviceUrl, Version appVersion, bool anonymousRequestsOnly = false)
@@ -209,8 +206,7 @@ namespace CyleRia.Api
                 request.Headers["X-AppVersion"] = $"v{AppVersion.Major}.{AppVersion.Minor}.{AppVersion.Build}";
                 request.Headers["X-OSVersion"] = OSVersion;
                 
-                string logToken = token;
-                logToken = !string.IsNullOrEmpty(logToken) ? StringEx.HashSHA256(logToken) : "NONE";
+                string logToken = !string.IsNullOrEmpty(token) ? StringEx.HashSHA256(token) : "NONE";
                 Log.Info("API", " Preparing Request {0} : [Token: {1}]", $"({requestObj.Method}){requestObj.Endpoint}", logToken);
             }
             catch (Exception ex)

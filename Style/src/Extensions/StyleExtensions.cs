@@ -27,7 +27,7 @@ namespace Extensions
                     break;
             }
 
-            view.SetTextSize(Android.Util.ComplexUnitType.Sp, ( float ) style.PointSize);
+            view.SetTextSize(Android.Util.ComplexUnitType.Sp, style.PointSize);
             view.SetTextColor(ToColor(style.Color));
         }
 

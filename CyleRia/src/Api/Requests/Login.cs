@@ -35,8 +35,7 @@ namespace CyleRia.Api.Requests
 		/// </summary>
 		protected override void PostProcessing (BaseResponse<AuthResponse> response)
 		{
-		    string tokenMask = "####";
-		    Log.Info("updating api auth token: " + tokenMask);
+		    Log.Info("updating api auth token: ####");
 		    ((APIClient) RestClient).Token = response.Result.token.ToSecureString();
             
 			// Update email address from response on successful login
